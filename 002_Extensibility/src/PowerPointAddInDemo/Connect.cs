@@ -39,6 +39,12 @@ namespace PowerPointAddInDemo
             UnregisterEvents((Microsoft.Office.Interop.PowerPoint.Application)applicationObject);
         }
 
+        private void RegisterEvents(Microsoft.Office.Interop.PowerPoint.Application powerPointApp)
+        {
+            _HelloAtPresentationPrintField = new EApplication_PresentationPrintEventHandler(HandlerForEvent_HelloAtPresentationPrint_PresentationPrint);
+            new ComAwareEventInfo(typeof(EApplication_Event), "PresentationPrint").AddEventHandler(powerPointApp, _HelloAtPresentationPrintField);
+        }
+
         private void UnregisterEvents(Microsoft.Office.Interop.PowerPoint.Application powerPointApp)
         {
             new ComAwareEventInfo(typeof(EApplication_Event), "PresentationPrint").RemoveEventHandler(powerPointApp, _HelloAtPresentationPrintField);

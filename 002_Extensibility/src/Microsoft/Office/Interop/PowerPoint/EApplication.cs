@@ -7,10 +7,10 @@ namespace Microsoft.Office.Interop.PowerPoint
     public interface EApplication
     {
         /// <summary>
-        /// The host raises the print event through dispatch ID 0x7dd, so the ID must stay
+        /// The host raises the print event through dispatch ID 0x7df, so the ID must stay
         /// unchanged.
         /// </summary>
-        [DispId(0x7dd)]
+        [DispId(0x7df)]
         void PresentationPrint([In, MarshalAs(UnmanagedType.Interface)] Presentation Pres);
     }
 }
