@@ -51,4 +51,31 @@ namespace Microsoft.Office.Interop.PowerPoint
   {
     Microsoft.Office.Interop.PowerPoint.SlideShowView View { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x7d3)] get; }
   }
+
+  [ComImport, Guid("91493450-5A91-11CF-8700-00AA0060263B"), TypeIdentifier]
+  public interface Collection
+  {
+  }
+
+  [ComImport, Guid("91493475-5A91-11CF-8700-00AA0060263B"), TypeIdentifier]
+  public interface Shapes
+  {
+  }
+
+  [ComImport, Guid("9149346A-5A91-11CF-8700-00AA0060263B"), TypeIdentifier]
+  public interface Slide
+  {
+  }
+}
+
+namespace Microsoft.Office.Core
+{
+  using System.Runtime.InteropServices;
+
+  [TypeIdentifier("2df8d04c-5bfa-101b-bde5-00aa0044de52", "Microsoft.Office.Core.MsoTriState")]
+  public enum MsoTriState
+  {
+    msoTrue = -1,
+    msoFalse = 0
+  }
 }
