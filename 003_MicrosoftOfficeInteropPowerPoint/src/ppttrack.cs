@@ -39,16 +39,16 @@ namespace Microsoft.Office.Interop.PowerPoint
   [ComImport, Guid("91493459-5A91-11CF-8700-00AA0060263B"), TypeIdentifier]
   public interface SlideShowView
   {
-    /// <summary>
-    /// SlideShowView and SlideRange both use DispId 0x7d3 for different members, because dispatch
-    /// IDs are scoped to each interface.
-    /// </summary>
     Microsoft.Office.Interop.PowerPoint.Slide Slide { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x7d4)] get; }
   }
 
   [ComImport, Guid("91493453-5A91-11CF-8700-00AA0060263B"), TypeIdentifier]
   public interface SlideShowWindow
   {
+    /// <summary>
+    /// SlideShowWindow and SlideRange both use DispId 0x7d3 for different members, because
+    /// dispatch IDs are scoped to each interface.
+    /// </summary>
     Microsoft.Office.Interop.PowerPoint.SlideShowView View { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x7d3)] get; }
   }
 
