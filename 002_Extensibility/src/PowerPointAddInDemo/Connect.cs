@@ -24,9 +24,7 @@ namespace PowerPointAddInDemo
 
             // A hard cast: throws InvalidCastException if the host is not a PowerPoint
             // application.
-            Microsoft.Office.Interop.PowerPoint.Application powerpointApplication = (Microsoft.Office.Interop.PowerPoint.Application)application;
-
-            RegisterEvents(powerpointApplication);
+            RegisterEvents((Microsoft.Office.Interop.PowerPoint.Application)application);
         }
 
         private object applicationObject;
@@ -56,9 +54,7 @@ namespace PowerPointAddInDemo
         {
             // The event passes only the presentation, so the host comes from the reference kept at
             // connection.
-            Microsoft.Office.Interop.PowerPoint.Application powerpointApplication = (Microsoft.Office.Interop.PowerPoint.Application)applicationObject;
-
-            AddInImplementation.HelloAtPresentationPrint_PresentationPrint(powerpointApplication, presentation);
+            AddInImplementation.HelloAtPresentationPrint_PresentationPrint((Microsoft.Office.Interop.PowerPoint.Application)applicationObject, presentation);
         }
 
         public void OnAddInsUpdate(ref Array custom)
